@@ -31,7 +31,7 @@ namespace ExcelReaderUtility
         public const string SettingFolderName = "Settings";
         public const string BarcodeDataFolderName = "Barcode";
         public const string SaveDataFileName = "save.dat";
-        public const string SettingDataFineName = "setting.dat";
+        public const string SettingDataFileName = "setting.dat";
         public const string printLayoutDataFolderPath = "Layout";
 
 
